@@ -5,7 +5,7 @@ using UnityEngine;
 /// destination.
 /// </summary>
 public class explore_event : MonoBehaviour {
-	eventplay ep=new eventplay();
+	public eventplay ep;
 	public CameraPathAnimator earthToJupiterPath;
 	public CameraPathAnimator earthToMercuryPath;
 	public CameraPathAnimator earthToVenusPath;
@@ -75,8 +75,8 @@ public class explore_event : MonoBehaviour {
 	public CameraPathAnimator neptuneToUranuspath;
 	public CameraPathAnimator neptuneToSaturnpath;
 	/// <summary>
-	/// Uses the same planet index as eventplay.nearPlanetEvent. It starts at 2 because explore mode
-	/// begins at Earth.
+	/// The planet it is at: 0 Mercury, 1 Venus, 2 Earth, 3 Mars and on outwards to 7 Neptune, not
+	/// eventplay.nearPlanetEvent's index. It starts at 2 because explore mode begins at Earth.
 	/// </summary>
 	int counter=2;
 	// Update is called once per frame
