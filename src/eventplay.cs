@@ -275,7 +275,7 @@ public class eventplay : MonoBehaviour
 		//near planet event
 		public void nearPlanetEvent (int counter)
 		{
-				
+				this.counter=counter+1;
 				// The mode is read from the displayed text, so it must match the string set in
 				// ExploreStart exactly.
 				if(mode_txt.text=="Explore Mode")

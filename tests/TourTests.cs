@@ -21,13 +21,14 @@ public class TourTests
 		return program.tour.frontText.text;
 	}
 
-	static string PlayingPaths(MonoBehaviour script)
+	// The names of the script's camera paths that are in the given state.
+	static string Paths(MonoBehaviour script, Func<CameraPathAnimator,bool> which)
 	{
 		string names=string.Empty;
 		foreach(FieldInfo field in script.GetType().GetFields())
 		{
 			CameraPathAnimator path=field.GetValue(script) as CameraPathAnimator;
-			if(path!=null && path.state==CameraPathAnimator.State.Playing)
+			if(path!=null && which(path))
 			{
 				names+=field.Name+" ";
 			}
@@ -145,7 +146,7 @@ public class TourTests
 		Assert.False(tour.planetinfo.isPlaying);
 
 		program.Handle("moveTonextPlanet mars");
-		Assert.Equal("earthToMarsPath ",PlayingPaths(program.explore));
+		Assert.Equal("earthToMarsPath ",Paths(program.explore,path => path.state==CameraPathAnimator.State.Playing));
 		program.Handle("explore_nearPlanetEvent 3");
 		Assert.Equal("Mars",tour.PlanettitleTxt.text);
 		Assert.Equal(FirstSentence("10_mars"),Subtitle(program));
@@ -157,7 +158,7 @@ public class TourTests
 		Assert.Equal("earth_AudioClip",tour.planetinfo.clip.name);
 		Assert.Equal(FirstSentence("3_earth"),Subtitle(program));
 		program.Handle("moveTonextPlanet earth");
-		Assert.Equal("earthToMarsPath marsToEarthpath ",PlayingPaths(program.explore));
+		Assert.Equal("earthToMarsPath marsToEarthpath ",Paths(program.explore,path => path.state==CameraPathAnimator.State.Playing));
 	}
 
 	[Fact]
@@ -177,5 +178,17 @@ public class TourTests
 		program.Handle("nearPlanetEvent 2");
 		Assert.True(tour.fronttextCanvas.activeInHierarchy);
 		Assert.Equal(FirstSentence("8_venus"),Subtitle(program));
+	}
+
+	[Fact]
+	public void PlayPlanetGivesThePlanetLastReachedItsPathsDefaultSpeed()
+	{
+		Program program=new Program();
+		program.Handle("playPlanet");
+		Assert.Equal(string.Empty,Paths(program.tour,path => path.pathSpeed!=0));
+		program.Handle("nearPlanetEvent 4");
+		program.Handle("playPlanet");
+		Assert.Equal("jupitorPath ",Paths(program.tour,path => path.pathSpeed!=0));
+		Assert.Equal(800f,program.tour.jupitorPath.pathSpeed);
 	}
 }
