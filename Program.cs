@@ -11,7 +11,7 @@ public class Program
 	// Every placeholder clip (missing art) has this length, longer than any subtitle cue.
 	const int clipSeconds=10;
 	const int frequency=44100;
-	public GameObject scene=new GameObject("scene");
+	GameObject scene=new GameObject("scene");
 	public eventplay tour;
 	public explore_event explore;
 	bool quit;

@@ -75,7 +75,7 @@ namespace UnityEngine
 		public void SendMessage(string methodName, object value=null)
 		{
 			bool received=false;
-			foreach(Component component in components.ToArray())
+			foreach(Component component in components)
 			{
 				MethodInfo method=component.GetType().GetMethod(methodName,BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance|BindingFlags.DeclaredOnly);
 				if(component is MonoBehaviour && method!=null)

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 // The scene's clock and the printed screen are shared, so the tests run one at a time.
@@ -8,6 +9,11 @@ using Xunit;
 
 public class StartTests
 {
+	static string Label(Button button)
+	{
+		return button.GetComponentInChildren<Text>().text;
+	}
+
 	[Fact]
 	public void TheStartScreenShowsThePromptTheTimeAndTheDate()
 	{
@@ -24,15 +30,15 @@ public class StartTests
 		program.Handle("wait 1");
 		Assert.Equal(string.Empty,tour.currenttime.text);
 		Assert.Equal(string.Empty,tour.currentDate.text);
-		Assert.Equal("SHOW\nCURRENT\nTIME",tour.currentTimeBtn.GetComponentInChildren<UnityEngine.UI.Text>().text);
-		Assert.Equal("SHOW\nCURRENT\nDATE",tour.currentDateBtn.GetComponentInChildren<UnityEngine.UI.Text>().text);
+		Assert.Equal("SHOW\nCURRENT\nTIME",Label(tour.currentTimeBtn));
+		Assert.Equal("SHOW\nCURRENT\nDATE",Label(tour.currentDateBtn));
 
 		program.Handle("dashboard_interaction 12");
 		program.Handle("dashboard_interaction 13");
 		Assert.NotEqual(string.Empty,tour.currenttime.text);
 		Assert.Equal(DateTime.Now.ToString("dd MMMM,yyyy"),tour.currentDate.text);
-		Assert.Equal("HIDE\nCURRENT\nTIME",tour.currentTimeBtn.GetComponentInChildren<UnityEngine.UI.Text>().text);
-		Assert.Equal("HIDE\nCURRENT\nDATE",tour.currentDateBtn.GetComponentInChildren<UnityEngine.UI.Text>().text);
+		Assert.Equal("HIDE\nCURRENT\nTIME",Label(tour.currentTimeBtn));
+		Assert.Equal("HIDE\nCURRENT\nDATE",Label(tour.currentDateBtn));
 	}
 
 	[Fact]
@@ -47,14 +53,14 @@ public class StartTests
 			Assert.True(tour.right_textPanel.activeInHierarchy);
 			Assert.Equal(headings[button],tour.rightPaneltext_heading.text);
 			Assert.NotEqual(string.Empty,tour.rightPaneltext_detail.text);
-			Assert.Equal("RIGHT\nPANEL\nOFF",tour.rightPanelBtn.GetComponentInChildren<UnityEngine.UI.Text>().text);
+			Assert.Equal("RIGHT\nPANEL\nOFF",Label(tour.rightPanelBtn));
 			program.Handle("dashboard_interaction 6");
 			Assert.False(tour.right_textPanel.activeInHierarchy);
-			Assert.Equal("RIGHT\nPANEL\nON",tour.rightPanelBtn.GetComponentInChildren<UnityEngine.UI.Text>().text);
+			Assert.Equal("RIGHT\nPANEL\nON",Label(tour.rightPanelBtn));
 		}
 		program.Handle("dashboard_interaction 6");
 		Assert.True(tour.right_textPanel.activeInHierarchy);
-		Assert.Equal("RIGHT\nPANEL\nOFF",tour.rightPanelBtn.GetComponentInChildren<UnityEngine.UI.Text>().text);
+		Assert.Equal("RIGHT\nPANEL\nOFF",Label(tour.rightPanelBtn));
 
 		program.Handle("dashboard_interaction 7");
 		Assert.True(tour.left_textPanel.activeInHierarchy);
@@ -65,17 +71,17 @@ public class StartTests
 
 		program.Handle("dashboard_interaction 9");
 		Assert.True(tour.detailtextCanvas.activeInHierarchy);
-		Assert.Equal("LEFT\nPANEL\nOFF",tour.leftPanelBtn.GetComponentInChildren<UnityEngine.UI.Text>().text);
+		Assert.Equal("LEFT\nPANEL\nOFF",Label(tour.leftPanelBtn));
 		program.Handle("dashboard_interaction 9");
 		Assert.False(tour.detailtextCanvas.activeInHierarchy);
-		Assert.Equal("LEFT\nPANEL\nON",tour.leftPanelBtn.GetComponentInChildren<UnityEngine.UI.Text>().text);
+		Assert.Equal("LEFT\nPANEL\nON",Label(tour.leftPanelBtn));
 
 		program.Handle("dashboard_interaction 10");
 		Assert.False(tour.bgMusic.isPlaying);
-		Assert.Equal("MUSIC\nON",tour.musicBtn.GetComponentInChildren<UnityEngine.UI.Text>().text);
+		Assert.Equal("MUSIC\nON",Label(tour.musicBtn));
 		program.Handle("dashboard_interaction 10");
 		Assert.True(tour.bgMusic.isPlaying);
-		Assert.Equal("MUSIC\nOFF",tour.musicBtn.GetComponentInChildren<UnityEngine.UI.Text>().text);
+		Assert.Equal("MUSIC\nOFF",Label(tour.musicBtn));
 
 		StringWriter screen=new StringWriter();
 		Console.SetOut(screen);
