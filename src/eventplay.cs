@@ -114,7 +114,7 @@ public class eventplay : MonoBehaviour
 			{
 				// Refreshed every frame while enabled. Button 12 clears the text once when it is
 				// disabled, so the last value does not linger.
-				currenttime.text=System.DateTime.Now.ToString("HH:mm tt");
+				currenttime.text=System.DateTime.Now.ToString("hh:mm tt");
 			}
 			if(iscurrentDate)
 			{
@@ -536,6 +536,8 @@ public class eventplay : MonoBehaviour
 				TextAsset file = (TextAsset)Resources.Load (fileName);
 				// Splits on the first character of "\n", which is the newline character.
 				sentencedata= file.text.Split("\n"[0]);
+				// Cues left from a longer file would be shown after this file's own.
+				System.Array.Clear(timevalue,0,timevalue.Length);
 				for( int j=0;j>=0 && j<sentencedata.Length;j++)
 				{
 						temp=sentencedata[j].Split("/"[0]);

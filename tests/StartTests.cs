@@ -20,9 +20,9 @@ public class StartTests
 		Program program=new Program();
 		eventplay tour=program.tour;
 		Assert.Equal("Gaze pointer at Tour Mode button for two seconds to start",tour.mode_txt.text);
-		string before=DateTime.Now.ToString("HH:mm tt");
+		string before=DateTime.Now.ToString("hh:mm tt");
 		program.Frame();
-		Assert.Contains(tour.currenttime.text,new[]{before,DateTime.Now.ToString("HH:mm tt")});
+		Assert.Contains(tour.currenttime.text,new[]{before,DateTime.Now.ToString("hh:mm tt")});
 		Assert.Equal(DateTime.Now.ToString("dd MMMM,yyyy"),tour.currentDate.text);
 
 		program.Handle("dashboard_interaction 12");
