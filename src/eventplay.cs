@@ -534,16 +534,14 @@ public class eventplay : MonoBehaviour
 				string[] sentencedata;
 				string[] temp;
 				TextAsset file = (TextAsset)Resources.Load (fileName);
-				// Splits on the first character of "\n", which is the newline character.
-				sentencedata= file.text.Split("\n"[0]);
+				sentencedata= file.text.Split('\n');
 				// Cues left from a longer file would be shown after this file's own.
 				System.Array.Clear(timevalue,0,timevalue.Length);
-				for( int j=0;j>=0 && j<sentencedata.Length;j++)
+				for( int j=0;j<sentencedata.Length;j++)
 				{
-						temp=sentencedata[j].Split("/"[0]);
+						temp=sentencedata[j].Split('/');
 						timevalue[j]=temp[0];
 						sentences[j]=temp[1];
-						temp[0]=temp[1]=null;
 				}
 			
 		}
