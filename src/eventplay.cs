@@ -514,14 +514,14 @@ public class eventplay : MonoBehaviour
 		//set planet information
 		public void setPlanetInfo (string _planetName,string _position,string _dfs, string _radius,string _mass, string _Lod,string _op,string _gravity)
 		{
-				PlanettitleTxt.text = _planetName.ToString ();
-				PlanetposotionTxt.text = _position.ToString ();
-				PlanetdfsTxt.text = _dfs.ToString ();
-				PlanetradiusTxt.text = _radius.ToString ();
-				PlanetmassTxt.text = _mass.ToString ();
-				PlanetlodTxt.text = _Lod.ToString ();
-				PlanetopTxt.text=_op.ToString();
-				PlanetgravityTxt.text = _gravity.ToString ();
+				PlanettitleTxt.text = _planetName;
+				PlanetposotionTxt.text = _position;
+				PlanetdfsTxt.text = _dfs;
+				PlanetradiusTxt.text = _radius;
+				PlanetmassTxt.text = _mass;
+				PlanetlodTxt.text = _Lod;
+				PlanetopTxt.text=_op;
+				PlanetgravityTxt.text = _gravity;
 		}
 		
 		/// <summary>
