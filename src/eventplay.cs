@@ -49,7 +49,7 @@ public class eventplay : MonoBehaviour
 		public Button timerBtn;
 		public Button currentDateBtn;
 		int counter;
-		int i;
+		int subtitleIndex;
 		public Text PlanettitleTxt;
 		public Text PlanetposotionTxt;
 		public Text PlanetdfsTxt;
@@ -65,7 +65,7 @@ public class eventplay : MonoBehaviour
 		public Text rightPaneltext_detail;		
 		public Text leftPaneltext_detail;
 		public Text frontText;
-		bool isnarration;
+		bool isnarrationOff;
 		bool isrightPanel;
 		//camera path animator instance for all planet path 
 		public CameraPathAnimator camPath;
@@ -80,7 +80,7 @@ public class eventplay : MonoBehaviour
 		public CameraPathAnimator neptunePath;
 		string[] timevalue=new string[50];
 		string[] sentences=new string[50];
-		int t;
+		int playSecond;
 		bool isleftcanvasActive=true;
 		bool isbgMusic=true;
 		bool iscurrentTime=true;
@@ -105,7 +105,7 @@ public class eventplay : MonoBehaviour
 			}
 			// While narration is switched off, the clip is cleared and stopped every frame, so any
 			// narration started by a planet or path event is silenced within one frame.
-			if(isnarration)
+			if(isnarrationOff)
 			{
 				planetinfo.clip=null;
 				planetinfo.Stop();
@@ -127,30 +127,30 @@ public class eventplay : MonoBehaviour
 		
 		/// <summary>
 		/// Shows one subtitle line when the narration's whole-second playback time equals the cue
-		/// time at index i. For example, a line "4/Hello" is shown once planetinfo.time reaches 4.0
-		/// and before it reaches 5.0.
+		/// time at subtitleIndex. For example, a line "4/Hello" is shown once planetinfo.time reaches
+		/// 4.0 and before it reaches 5.0.
 		/// </summary>
 		public void subtitlePlaying()
 		{
 			if(planetinfo.isPlaying)
 			{
-				t=(int)planetinfo.time;
-				// Cues must be in ascending time order. Only index i is checked, so a cue earlier
-				// than the one before it is never reached.
-				if(i<timevalue.Length && timevalue[i]!=null && t==int.Parse(timevalue[i]))
+				playSecond=(int)planetinfo.time;
+				// Cues must be in ascending time order. Only the cue at subtitleIndex is checked, so
+				// a cue earlier than the one before it is never reached.
+				if(subtitleIndex<timevalue.Length && timevalue[subtitleIndex]!=null && playSecond==int.Parse(timevalue[subtitleIndex]))
 				{
-					frontText.text=sentences[i];
+					frontText.text=sentences[subtitleIndex];
 					// Consumed entries are nulled so the same line is not re-shown on the
 					// following frames of the same second.
-					sentences[i]=null;
-					timevalue[i]=null;
-					i++;
+					sentences[subtitleIndex]=null;
+					timevalue[subtitleIndex]=null;
+					subtitleIndex++;
 				}
 			}else
 			{
 				// When nothing is playing, the index goes back to 0 and the subtitle is cleared,
 				// ready for the next Load.
-				i=0;
+				subtitleIndex=0;
 				frontText.text=string.Empty;
 			}
 		}
@@ -676,14 +676,14 @@ public class eventplay : MonoBehaviour
 			// audio while the flag is set.
 			if(btn_no==11)
 			{
-				if(!isnarration)
+				if(!isnarrationOff)
 				{
 					fronttextCanvas.SetActive(false);
-					isnarration=true;
+					isnarrationOff=true;
 				}else
 				{
 					fronttextCanvas.SetActive(true);
-					isnarration=false;
+					isnarrationOff=false;
 				}
 			}
 			
